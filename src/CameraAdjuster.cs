@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 using MELRERO.Cameras.Domain;
 
 namespace MELRERO.Cameras.Components;
@@ -33,6 +32,22 @@ public class CameraAdjuster : Il2CppSystem.Object
 	private static readonly nint NativeMethodInfoPtr_CheckScreenResolutionChanged_Private_Boolean_0;
 
 	private static readonly nint NativeMethodInfoPtr_RecordScreenResolution_Private_Void_0;
+
+	[CallerCount(0)]
+	public unsafe CameraAdjuster(int startPixelUnit, IPixelPerUnitController pixelPerUnitController) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraAdjuster>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		// The int goes in as a pointer to its value, the controller as its object pointer (zero for null).
+		*ptr = (IntPtr)(&startPixelUnit);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(pixelPerUnitController);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr__ctor_Public_Void_Int32_IPixelPerUnitController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		bool flag = intPtr != IntPtr.Zero;
+		if (flag)
+		{
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870188, XrefRangeEnd = 870192, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

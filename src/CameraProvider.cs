@@ -1,3 +1,4 @@
+using MELRERO.Cameras.Domain.Binders;
 using UnityEngine;
 
 #nullable enable
@@ -10,9 +11,19 @@ namespace MELRERO.Cameras.Components
         /// </summary>
         public GameObject MainCameraGameObject { get; set; } 
 
+        /// <summary>
+        /// The camera of the cut now playing: the latest one registered.
+        /// </summary>
+        public LiveCameraReference? LiveCamera { get; private set; }
+
         public CameraProvider(GameObject mainCameraGameObject)
         {
             MainCameraGameObject = mainCameraGameObject;
+        }
+
+        public void Register(LiveCameraReference liveCamera)
+        {
+            LiveCamera = liveCamera;
         }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Arbor;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Injection;
 using MELRERO.Cameras.Components.Extensions;
 using MELRERO.Cameras.Domain;
 using MELRERO.Cameras.Domain.Binders;

@@ -1,5 +1,5 @@
 using UnityEngine;
-using MELRERO.Geometry.Domain;
+using ST.Geometry.Domain;
 using MELRERO.Cameras.Domain;
 
 namespace MELRERO.Cameras.Components

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
@@ -24,6 +23,18 @@ namespace MELRERO.Cameras.Components
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Camera_0, __this, (void**) __args, ref exceptionPtr);
 			// Turns a native exception thrown by the game's constructor into a managed one, so a
 			// failed construction does not pass silently.
+			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe void SetTarget(UnityEngine.Vector3 target)
+        {
+			IntPtr exceptionPtr = default;
+			IntPtr* __args = stackalloc IntPtr[1];
+			var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
+			// A Vector3 is a value type, so its slot points at the value.
+			__args[0] = (IntPtr)(&target);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_Vector3_0, __this, (void**) __args, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

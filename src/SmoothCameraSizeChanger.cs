@@ -81,12 +81,25 @@ namespace MELRERO.Cameras.Components
             return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
+        [CallerCount(0)]
+        public unsafe void ChangeCameraSize(float targetDotPerPixel, float duration, DG.Tweening.Ease ease)
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exc = default;
+            nint* intPtr = stackalloc nint[3];
+            // Three value arguments, each passed as a pointer to its value.
+            *intPtr = (nint)(&targetDotPerPixel);
+            intPtr[1] = (nint)(&duration);
+            intPtr[2] = (nint)(&ease);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeCameraSize_Public_Virtual_Final_New_Void_Single_Single_Ease_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         static SmoothCameraSizeChanger()
         {
-            // The assembly file name differs from the namespace ("Camera" vs "Cameras"); lookup
-            // uses each string as given, so changing either to match the other would fail to find
-            // the class.
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<SmoothCameraSizeChanger>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MELRERO.Camera.Components.dll", "MELRERO.Cameras.Components", "SmoothCameraSizeChanger");
+            // The native class sits with the other components, in ST.Camera.Components.dll under
+            // ST.Cameras.Components ("Camera" in the file name, "Cameras" in the namespace).
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<SmoothCameraSizeChanger>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ST.Camera.Components.dll", "ST.Cameras.Components", "SmoothCameraSizeChanger");
             // Runs the native static initializer before any field or method handle is resolved, so
             // the lookups below see an initialized class.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SmoothCameraSizeChanger>.NativeClassPtr);

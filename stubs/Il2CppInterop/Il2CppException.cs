@@ -1,0 +1,20 @@
+// Stands in for Il2CppInterop's Il2CppException: a native exception rethrown in managed code.
+using System;
+
+namespace Il2CppInterop.Runtime;
+
+public class Il2CppException : Exception
+{
+    public Il2CppException(IntPtr exception) : base(IL2CPP.ExceptionMessageOf(exception))
+    {
+        Il2CppExceptionPtr = exception;
+    }
+
+    public IntPtr Il2CppExceptionPtr { get; }
+
+    public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+    {
+        if (returnedException != IntPtr.Zero)
+            throw new Il2CppException(returnedException);
+    }
+}
