@@ -11,14 +11,10 @@ namespace DG.Tweening
 {
     public enum Ease
     {
-        Unset,
-        Linear,
-        InSine,
-        OutSine,
-        InOutSine,
-        InQuad,
-        OutQuad,
-        InOutQuad,
+        Unset = 0,
+        Linear = 1,
+        InQuad = 5,
+        OutQuad = 6,
     }
 
     public class Tween : Il2CppSystem.Object
@@ -71,16 +67,8 @@ namespace DG.Tweening
             {
                 case Ease.Linear:
                     return t;
-                case Ease.InSine:
-                    return 1 - MathF.Cos(t * MathF.PI / 2);
-                case Ease.OutSine:
-                    return MathF.Sin(t * MathF.PI / 2);
-                case Ease.InOutSine:
-                    return -(MathF.Cos(MathF.PI * t) - 1) / 2;
                 case Ease.InQuad:
                     return t * t;
-                case Ease.InOutQuad:
-                    return t < 0.5f ? 2 * t * t : 1 - 2 * (1 - t) * (1 - t);
                 default:
                     // OutQuad, DOTween's default ease.
                     return 1 - (1 - t) * (1 - t);
@@ -150,6 +138,5 @@ namespace DG.Tweening.Plugins.Options
 {
     public struct FloatOptions
     {
-        public bool snapping;
     }
 }

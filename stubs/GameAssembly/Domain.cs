@@ -46,11 +46,12 @@ internal static unsafe class Domain
         var rotation = NativeClass.Declare(Cameras, "ST.Cameras.Domain", "ICameraRotation", null);
         rotation.Method(100663300, "get_Looking", null);
         var rotatable = NativeClass.Declare(Cameras, "ST.Cameras.Domain", "ICameraRotatable", null);
+        rotatable.Method(100663301, "Rotate", null);
 
         PixelPerUnitController = NativeClass.Declare(Cameras, "ST.Cameras.Domain", "PixelPerUnitController", Object).Implements(controllerInterface);
         var dotPerPixel = PixelPerUnitController.Field<float>("dotPerPixel");
-        PixelPerUnitController.Method(100663301, "get_dotPerPixel", (self, args, m) => IL2CPP.Box(dotPerPixel.Get<float>(self)));
-        PixelPerUnitController.Method(100663302, "SetDotPerPixel", (self, args, m) =>
+        PixelPerUnitController.Method(100663302, "get_dotPerPixel", (self, args, m) => IL2CPP.Box(dotPerPixel.Get<float>(self)));
+        PixelPerUnitController.Method(100663303, "SetDotPerPixel", (self, args, m) =>
         {
             dotPerPixel.Set(self, *(float*)args[0]);
             return default;
@@ -58,11 +59,11 @@ internal static unsafe class Domain
 
         CurrentCameraRotation = NativeClass.Declare(Cameras, "ST.Cameras.Domain", "CurrentCameraRotation", Object).Implements(rotation);
         Looking = CurrentCameraRotation.Field<Vector3>("looking");
-        CurrentCameraRotation.Method(100663303, "get_Looking", (self, args, m) => IL2CPP.Box(Looking.Get<Vector3>(self)));
+        CurrentCameraRotation.Method(100663304, "get_Looking", (self, args, m) => IL2CPP.Box(Looking.Get<Vector3>(self)));
 
         CameraRotatable = NativeClass.Declare(Cameras, "ST.Cameras.Domain", "CameraRotatable", Object).Implements(rotatable);
         RotatableLooking = CameraRotatable.Field<Vector3>("looking");
-        CameraRotatable.Method(100663304, "Rotate", (self, args, m) =>
+        CameraRotatable.Method(100663305, "Rotate", (self, args, m) =>
         {
             RotatableLooking.Set(self, *(Vector3*)args[0]);
             return default;

@@ -7,10 +7,7 @@ public class Il2CppException : Exception
 {
     public Il2CppException(IntPtr exception) : base(IL2CPP.ExceptionMessageOf(exception))
     {
-        Il2CppExceptionPtr = exception;
     }
-
-    public IntPtr Il2CppExceptionPtr { get; }
 
     public static void RaiseExceptionIfNecessary(IntPtr returnedException)
     {

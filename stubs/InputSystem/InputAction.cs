@@ -55,8 +55,6 @@ namespace UnityEngine.InputSystem
             {
                 *(IntPtr*)IL2CPP.il2cpp_object_unbox(Pointer) = action.Pointer;
             }
-
-            public InputAction action => new InputAction(*(IntPtr*)IL2CPP.il2cpp_object_unbox(Pointer));
         }
     }
 }

@@ -10,8 +10,8 @@ namespace UnityEngine
         private bool isOrthographic;
         private float size = 5f;
         private float fov = 60f;
-        private float near = 0.3f;
-        private float far = 1000f;
+        private readonly float near = 0.3f;
+        private readonly float far = 1000f;
         private float focus = 10f;
         private bool physical;
         private Rect viewport = new Rect(0, 0, 1, 1);
@@ -26,11 +26,11 @@ namespace UnityEngine
         {
         }
 
-        /// <summary>The first enabled camera tagged MainCamera.</summary>
+        /// <summary>The first active camera tagged MainCamera.</summary>
         public static Camera main => GameObject.All
             .Where(go => go.activeInHierarchy && go.tag == "MainCamera")
             .Select(go => go.GetComponent<Camera>())
-            .FirstOrDefault(camera => camera != null && camera.enabled);
+            .FirstOrDefault(camera => camera != null);
 
         public bool orthographic
         {
@@ -50,17 +50,9 @@ namespace UnityEngine
             set => Own<Camera>().fov = value;
         }
 
-        public float nearClipPlane
-        {
-            get => Own<Camera>().near;
-            set => Own<Camera>().near = value;
-        }
+        public float nearClipPlane => Own<Camera>().near;
 
-        public float farClipPlane
-        {
-            get => Own<Camera>().far;
-            set => Own<Camera>().far = value;
-        }
+        public float farClipPlane => Own<Camera>().far;
 
         public float focusDistance
         {

@@ -46,7 +46,6 @@ namespace UnityEngine
     public class Behaviour : Component
     {
         internal bool awoken;
-        private bool isEnabled = true;
 
         public Behaviour(IntPtr pointer) : base(pointer)
         {
@@ -54,20 +53,6 @@ namespace UnityEngine
 
         public Behaviour()
         {
-        }
-
-        public bool enabled
-        {
-            get => Own<Behaviour>().isEnabled;
-            set
-            {
-                var self = Own<Behaviour>();
-                if (self.isEnabled == value)
-                    return;
-                self.isEnabled = value;
-                if (gameObject.activeInHierarchy)
-                    GameObject.Send(self, value ? "OnEnable" : "OnDisable");
-            }
         }
     }
 
@@ -105,11 +90,7 @@ namespace UnityEngine
             set => Own<Transform>().worldPosition = value;
         }
 
-        public Transform parent
-        {
-            get => Own<Transform>().parentTransform;
-            set => SetParent(value);
-        }
+        public Transform parent => Own<Transform>().parentTransform;
 
         public int childCount => Own<Transform>().children.Count;
 

@@ -64,7 +64,6 @@ namespace UnityEngine
             return GameObject.All.ToArray()
                 .Where(go => go.activeInHierarchy)
                 .SelectMany(go => go.GetComponents<MonoBehaviour>())
-                .Where(script => script.enabled)
                 .ToArray();
         }
     }

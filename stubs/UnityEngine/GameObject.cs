@@ -55,7 +55,7 @@ namespace UnityEngine
             {
                 if (active)
                     Awaken(behaviour);
-                else if (behaviour.enabled)
+                else
                     Send(behaviour, "OnDisable");
             }
             for (var i = 0; i < transform.childCount; i++)
@@ -87,8 +87,7 @@ namespace UnityEngine
                 behaviour.awoken = true;
                 Send(behaviour, "Awake");
             }
-            if (behaviour.enabled)
-                Send(behaviour, "OnEnable");
+            Send(behaviour, "OnEnable");
         }
 
         public T GetComponent<T>() => Own<GameObject>().components.OfType<T>().FirstOrDefault();

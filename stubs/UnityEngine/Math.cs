@@ -178,20 +178,11 @@ namespace UnityEngine
 
     public struct LayerMask
     {
-        private int mask;
-
-        public int value
-        {
-            get => mask;
-            set => mask = value;
-        }
-
-        public static implicit operator LayerMask(int value) => new LayerMask { mask = value };
+        public int value;
     }
 
     public struct RaycastHit
     {
-        public Vector3 point;
         public float distance;
     }
 }
