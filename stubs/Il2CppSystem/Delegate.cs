@@ -33,7 +33,7 @@ namespace Il2CppSystem
             var removed = InvocationList(value.Pointer);
             for (var i = list.Length - removed.Length; i >= 0; i--)
             {
-                if (!removed.Where((d, j) => !SameCall(d, list[i + j])).Any())
+                if (removed.Select((d, j) => SameCall(d, list[i + j])).All(same => same))
                 {
                     var rest = list.Take(i).Concat(list.Skip(i + removed.Length)).ToArray();
                     if (rest.Length == 0)

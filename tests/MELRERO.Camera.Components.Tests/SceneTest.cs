@@ -37,8 +37,7 @@ namespace MELRERO.Cameras.Components.Tests
 
         protected static Camera MainCamera()
         {
-            var camera = new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
-            return camera;
+            return new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
         }
     }
 }
