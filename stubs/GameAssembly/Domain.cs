@@ -93,8 +93,6 @@ public static class GameDomain
 
     public static IntPtr NewCameraRotatable() => Domain.CameraRotatable.New();
 
-    public static IntPtr NewCameraHandler() => Domain.CameraHandler.New();
-
     public static IntPtr NewTransformMovingPosition(Transform transform)
     {
         var position = Domain.TransformMovingPosition.New();

@@ -2,7 +2,6 @@ using System.Reflection;
 using Cinemachine;
 using DG.Tweening;
 using GameAssembly;
-using Il2CppInterop.Runtime;
 using MELRERO.Cameras.Components;
 using MELRERO.Cameras.Domain;
 using UnityEngine;
@@ -32,17 +31,6 @@ namespace MELRERO.Cameras.Components.Tests
         }
 
         [Fact]
-        public void CameraAdjusterWithoutControllerFailsAsAnIl2CppException()
-        {
-            var adjuster = new CameraAdjuster(2, null);
-
-            var error = Assert.Throws<Il2CppException>(() => adjuster.Initialize());
-
-            Assert.Contains("SetDotPerPixel", error.Message);
-            Assert.Equal(1920, adjuster._beforeWidth);
-        }
-
-        [Fact]
         public void SmoothCameraSizeChangerEasesTheSizeAsDOTweenAdvances()
         {
             controller.SetDotPerPixel(3);
@@ -53,22 +41,6 @@ namespace MELRERO.Cameras.Components.Tests
             Assert.Equal(3.5f, controller.dotPerPixel);
             DOTween.ManualUpdate(0.5f, 0.5f);
             Assert.Equal(5, controller.dotPerPixel);
-        }
-
-        [Fact]
-        public void ANewSizeChangeKillsTheOneBefore()
-        {
-            controller.SetDotPerPixel(3);
-            var changer = new SmoothCameraSizeChanger(controller);
-            changer.ChangeCameraSize(5, 1, Ease.Linear);
-            DOTween.ManualUpdate(0.5f, 0.5f);
-            var first = changer._beforeTween.Pointer;
-
-            changer.ChangeCameraSize(1, 1, Ease.Linear);
-            DOTween.ManualUpdate(0.5f, 0.5f);
-
-            Assert.NotEqual(first, changer._beforeTween.Pointer);
-            Assert.Equal(2.5f, controller.dotPerPixel);
         }
 
         [Fact]

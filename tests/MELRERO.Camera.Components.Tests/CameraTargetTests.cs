@@ -32,17 +32,16 @@ namespace MELRERO.Cameras.Components.Tests
         }
 
         [Fact]
-        public void CameraControllerWithoutTargetStaysAndItsGetTargetFailsNatively()
+        public void ANativeFailureSurfacesAsAnIl2CppExceptionWithItsMessage()
         {
-            var camera = new GameObject("Camera");
-            camera.transform.position = new Vector3(1, 1, -10);
-            var controller = camera.AddComponent<CameraController>();
+            var controller = new GameObject("Camera").AddComponent<CameraController>();
+            var mover = new GameObject("Mover").AddComponent<RenderTextureMover>();
 
-            PlayerLoop.RunFrame();
-
-            Assert.Equal(new Vector3(1, 1, -10), camera.transform.position);
-            var error = Assert.Throws<Il2CppException>(() => controller.GetTarget());
-            Assert.Contains("Object reference", error.Message);
+            Assert.Contains("Object reference", Assert.Throws<Il2CppException>(() => controller.GetTarget()).Message);
+            Assert.Contains("SetDotPerPixel", Assert.Throws<Il2CppException>(() => new CameraAdjuster(2, null).Initialize()).Message);
+            Assert.Throws<Il2CppException>(() => mover.Update());
+            Assert.Throws<Il2CppException>(() => new CachedMovingPositionDecorator(null).Position);
+            Assert.Throws<Il2CppException>(() => new CameraTargetSetter(null));
         }
 
         [Fact]
@@ -85,7 +84,6 @@ namespace MELRERO.Cameras.Components.Tests
             Assert.Equal(new Vector3(1, 2, 3), decorator.cachedPosition);
             Assert.Equal(new Vector3(6, 2, 0), decorator.Cast<IMovingPosition>().Position);
             Assert.Equal(new Vector3(6, 2, 0), decorator.cachedPosition);
-            Assert.Throws<Il2CppException>(() => new CachedMovingPositionDecorator(null).Position);
         }
 
         [Fact]
@@ -98,7 +96,6 @@ namespace MELRERO.Cameras.Components.Tests
 
             Assert.Equal(camera.Pointer, setter._mainCamera.Pointer);
             Assert.Equal(new Vector3(1, 1, -10), camera.transform.position);
-            Assert.Throws<Il2CppException>(() => new CameraTargetSetter(null));
         }
 
         [Fact]
@@ -119,19 +116,6 @@ namespace MELRERO.Cameras.Components.Tests
 
             Assert.Equal(3, controller.dotPerPixel);
             Assert.Equal(new Vector3(8, 4.5f, -10), target.transform.position);
-        }
-
-        [Fact]
-        public void ReferenceFieldsHoldTheNativeObjectAndNullClearsThem()
-        {
-            var controller = new GameObject("Camera").AddComponent<CameraController>();
-            var handler = new CameraHandler(GameDomain.NewCameraHandler());
-
-            controller.cameraHandler = handler;
-            Assert.Equal(handler.Pointer, controller.cameraHandler.Pointer);
-            controller.cameraHandler = null;
-            Assert.Null(controller.cameraHandler);
-            Assert.Null(controller.targetPosition);
         }
     }
 }

@@ -51,9 +51,15 @@ namespace MELRERO.Cameras.Components.Tests
         [Fact]
         public void StickInputBecomesAWorldDirectionOnTheGround()
         {
+            SetNativeField(rotation, "looking", new Vector3(30, 90, 120));
             var converter = new CameraInputToWorldDirectionConverter(rotation.Cast<ICameraRotation>());
+            var direction = Vector3.zero;
 
-            Assert.Equal(new Vector3(0.5f, 0, 1), converter.Convert(new Vector2(0.5f, 1)));
+            var log = LogOf(() => direction = converter.Convert(new Vector2(0.5f, 1)));
+
+            Assert.Equal(new Vector3(0.5f, 0, 1), direction);
+            // Up 90 turns the looking a quarter about right x looking, which swings its up and front (90, 120) onto right.
+            Assert.Equal(150, float.Parse(log.Split("right:")[1]), 3);
         }
     }
 }

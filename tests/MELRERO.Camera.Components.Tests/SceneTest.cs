@@ -1,4 +1,8 @@
 using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using Xunit;
 
@@ -38,6 +42,30 @@ namespace MELRERO.Cameras.Components.Tests
         protected static Camera MainCamera()
         {
             return new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+        }
+
+        /// <summary>What the scripts write to Unity's log while the action runs.</summary>
+        protected static string LogOf(Action action)
+        {
+            var console = Console.Out;
+            var log = new StringWriter();
+            Console.SetOut(log);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return log.ToString();
+        }
+
+        /// <summary>Writes a native field as the game's own code does, where the view has no setter.</summary>
+        protected static void SetNativeField<TView, TValue>(TView view, string name, TValue value) where TView : Il2CppObjectBase where TValue : struct
+        {
+            var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TView>.NativeClassPtr, name);
+            Marshal.StructureToPtr(value, view.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field), false);
         }
     }
 }

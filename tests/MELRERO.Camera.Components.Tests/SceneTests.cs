@@ -1,6 +1,5 @@
 using System;
 using Cinemachine;
-using Il2CppInterop.Runtime;
 using MELRERO.Cameras.Components;
 using UnityEngine;
 using UnityEngine.Playables;
@@ -25,14 +24,6 @@ namespace MELRERO.Cameras.Components.Tests
         }
 
         [Fact]
-        public void RenderTextureMoverWithNoMainCameraFailsAsAnIl2CppException()
-        {
-            var mover = new GameObject("Mover").AddComponent<RenderTextureMover>();
-
-            Assert.Throws<Il2CppException>(() => mover.Update());
-        }
-
-        [Fact]
         public void CameraRangeIsConstructedNativelyAsAComponent()
         {
             var owner = new GameObject("Range");
@@ -43,21 +34,27 @@ namespace MELRERO.Cameras.Components.Tests
         }
 
         [Fact]
-        public void RuntimeBinderRegistersTheCutsVirtualCameraUnderAnInactiveChild()
+        public void RuntimeBinderRegistersEachCutsVirtualCameraEvenUnderAnInactiveChild()
         {
             var provider = new CameraProvider(MainCamera().gameObject);
+            var binder = new CinemachineRuntimeBinder(provider);
             var director = new GameObject("Cut").AddComponent<PlayableDirector>();
             var cutCamera = new GameObject("Cut Camera");
             cutCamera.transform.SetParent(director.transform);
             cutCamera.SetActive(false);
             var virtualCamera = cutCamera.AddComponent<CinemachineVirtualCamera>();
             var transposer = cutCamera.AddComponent<CinemachineFramingTransposer>();
+            var nextCut = new GameObject("Next Cut").AddComponent<PlayableDirector>();
+            var nextCamera = nextCut.gameObject.AddComponent<CinemachineVirtualCamera>();
 
-            new CinemachineRuntimeBinder(provider).Resolve(director);
-
+            binder.Resolve(director);
             Assert.Same(virtualCamera, provider.LiveCamera.VirtualCamera);
             Assert.Same(transposer, provider.LiveCamera.FramingTransposer);
             Assert.Null(provider.LiveCamera.CameraOffset);
+            var log = LogOf(() => binder.Resolve(nextCut));
+
+            Assert.Same(nextCamera, provider.LiveCamera.VirtualCamera);
+            Assert.Contains("TimelineCutBinder.BeforePlay", log);
         }
 
         [Fact]
@@ -93,17 +90,18 @@ namespace MELRERO.Cameras.Components.Tests
             var eventCamera = new GameObject("Event Camera").AddComponent<Camera>();
 
             Add<EventCameraSetter>(new GameObject("Event"), c => c.mainCamera = eventCamera);
+            Add<EventCameraSetter>(new GameObject("Next Event"), c => c.mainCamera = eventCamera);
 
             Assert.Equal(eventCamera, Camera.main);
             Assert.Equal("Untagged", previous.tag);
-            Assert.Equal(eventCamera, eventCamera.GetComponent<CinemachineBrain>().OutputCamera);
+            Assert.Equal(eventCamera, Assert.Single(eventCamera.gameObject.GetComponents<CinemachineBrain>()).OutputCamera);
         }
 
         [Fact]
         public void ProjectionConverterInEditModeTakesEachPixelRectBranchAndThePerspectiveOne()
         {
             Application.isPlaying = false;
-            Screen.SetResolution(1000, 1000, false);
+            Screen.SetResolution(1600, 1000, false);
             var camera = MainCamera();
             var converter = Add<ProjectionMatrixConverter>(new GameObject("Projection"), c =>
             {
@@ -136,6 +134,7 @@ namespace MELRERO.Cameras.Components.Tests
             Assert.False(camera.orthographic);
             Assert.Equal(3, camera.focusDistance, 4);
             Assert.Equal(1.8 / Math.Tan(Math.PI / 6), camera.projectionMatrix[1, 1], 2);
+            Assert.Equal(camera.projectionMatrix[1, 1] / camera.aspect, camera.projectionMatrix[0, 0], 3);
         }
 
         [Fact]

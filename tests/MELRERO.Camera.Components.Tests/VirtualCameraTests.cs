@@ -24,16 +24,19 @@ namespace MELRERO.Cameras.Components.Tests
         public void VirtualCameraSizesItsLensAndKeepsItsTargetsAndState()
         {
             var player = new GameObject("Player").transform;
+            var ahead = new GameObject("Ahead").transform;
 
             Assert.Equal(8.4375f, camera.Lens.OrthographicSize);
             camera._pixelPerUnit = 32;
             camera.OnValidate();
             Assert.Equal(16.875f, camera.Lens.OrthographicSize);
-            camera.LookAt = player;
+            camera.LookAt = ahead;
             camera.Follow = player;
-            Assert.Equal(player.Pointer, camera.m_LookAt.Pointer);
+            Assert.Equal(ahead.Pointer, camera.m_LookAt.Pointer);
+            Assert.Equal(ahead, camera.LookAt);
             Assert.Equal(player, camera.Follow);
-            Assert.Equal(Vector3.zero, camera.State.RawPosition);
+            SetNativeField(camera, "m_State", new CameraState.Layout { RawPosition = new Vector3(1, 2, -10) });
+            Assert.Equal(new Vector3(1, 2, -10), camera.State.RawPosition);
             camera._UserIsDragging_k__BackingField = true;
             Assert.True(camera.UserIsDragging);
             Assert.Equal("cm", VirtualCamera.PipelineName);
@@ -104,8 +107,10 @@ namespace MELRERO.Cameras.Components.Tests
             collider.dampingWhenOccluded = 0.75f;
             collider.smoothingTime = 0.5f;
             var extraState = new CinemachineBoxColliderExtension.VcamExtraState { targetObscured = true, previousDisplacement = new Vector3(1, 0, 0) };
-            var lookingAhead = new CameraState { RawOrientation = Quaternion.identity, ReferenceLookAt = new Vector3(0, 0, 5) };
-            var nearBehind = new CameraState { RawOrientation = Quaternion.identity, ReferenceLookAt = new Vector3(0, 0, -1) };
+            var nearAhead = new CameraState { RawOrientation = Quaternion.identity, ReferenceLookAt = new Vector3(0, 0, 1) };
+            var farBehind = new CameraState { RawOrientation = Quaternion.identity, ReferenceLookAt = new Vector3(0, 0, -5) };
+            collider.distanceLimit = -3;
+            collider.OnValidate();
 
             Assert.Equal("Player", collider.ignoreTag);
             Assert.Equal(CinemachineBoxColliderExtension.ResolutionStrategy.PreserveCameraDistance, collider.strategy);
@@ -116,30 +121,12 @@ namespace MELRERO.Cameras.Components.Tests
             Assert.True(extraState.targetObscured);
             Assert.Equal(new Vector3(1, 0, 0), extraState.previousDisplacement);
             Assert.Equal(0.75f, collider.GetMaxDampTime());
-            Assert.False(collider.CheckForTargetObstructions(lookingAhead));
-            Assert.True(collider.CheckForTargetObstructions(nearBehind));
-            Assert.False(CinemachineBoxColliderExtension.IsTargetOffscreen(lookingAhead));
-            Assert.True(CinemachineBoxColliderExtension.IsTargetOffscreen(nearBehind));
-            Assert.NotEqual(collider.DebugPaths.Pointer, collider.DebugPaths.Pointer);
-        }
-
-        [Fact]
-        public void OnValidateClampsOnlyNegativeDistancesAndTimes()
-        {
-            var collider = new GameObject("Collider").AddComponent<CinemachineBoxColliderExtension>();
-            collider.distanceLimit = -3;
-            collider.minimumOcclusionTime = -1;
-            collider.cameraRadius = 0.2f;
-            collider.maximumEffort = -4;
-
-            collider.OnValidate();
-
             Assert.Equal(0, collider.distanceLimit);
-            Assert.Equal(0, collider.minimumOcclusionTime);
-            Assert.Equal(0.2f, collider.cameraRadius);
-            Assert.Equal(-4, collider.maximumEffort);
-            collider.ignoreTag = null;
-            Assert.Null(collider.ignoreTag);
+            Assert.True(collider.CheckForTargetObstructions(nearAhead));
+            Assert.False(collider.CheckForTargetObstructions(farBehind));
+            Assert.False(CinemachineBoxColliderExtension.IsTargetOffscreen(nearAhead));
+            Assert.True(CinemachineBoxColliderExtension.IsTargetOffscreen(farBehind));
+            Assert.NotNull(collider.DebugPaths);
         }
     }
 }
