@@ -20,9 +20,6 @@ namespace Cinemachine
 
     public class CinemachineVirtualCameraBase : MonoBehaviour
     {
-        private Transform lookAt;
-        private Transform follow;
-
         public CinemachineVirtualCameraBase(IntPtr pointer) : base(pointer)
         {
         }
@@ -34,16 +31,18 @@ namespace Cinemachine
         /// <summary>Abstract in Cinemachine: each kind of virtual camera computes its own.</summary>
         public virtual CameraState State => throw new NotSupportedException($"{GetType().Name} computes no camera state.");
 
+        /// <summary>Abstract in Cinemachine: each kind of virtual camera keeps its own targets.</summary>
         public virtual Transform LookAt
         {
-            get => Own<CinemachineVirtualCameraBase>().lookAt;
-            set => Own<CinemachineVirtualCameraBase>().lookAt = value;
+            get => throw new NotSupportedException($"{GetType().Name} keeps no look-at target.");
+            set => throw new NotSupportedException($"{GetType().Name} keeps no look-at target.");
         }
 
+        /// <summary>Abstract in Cinemachine: each kind of virtual camera keeps its own targets.</summary>
         public virtual Transform Follow
         {
-            get => Own<CinemachineVirtualCameraBase>().follow;
-            set => Own<CinemachineVirtualCameraBase>().follow = value;
+            get => throw new NotSupportedException($"{GetType().Name} keeps no follow target.");
+            set => throw new NotSupportedException($"{GetType().Name} keeps no follow target.");
         }
 
         /// <summary>A camera with no damping of its own settles at once.</summary>
@@ -185,6 +184,7 @@ namespace Cinemachine
 
     public class CinemachineBlend
     {
+        /// <summary>The stand-in's: the host's part starts a blend of that length.</summary>
         public CinemachineBlend(float duration)
         {
             Duration = duration;
@@ -230,6 +230,7 @@ namespace Cinemachine
 
         private Layout* Data => (Layout*)IL2CPP.il2cpp_object_unbox(Pointer);
 
+        /// <summary>The stand-in's: the state as the game's native code reads it.</summary>
         [StructLayout(LayoutKind.Sequential)]
         public struct Layout
         {

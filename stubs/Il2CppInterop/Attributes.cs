@@ -8,10 +8,7 @@ public class CallerCountAttribute : Attribute
 {
     public CallerCountAttribute(int count)
     {
-        Count = count;
     }
-
-    public int Count { get; }
 }
 
 [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
@@ -30,8 +27,5 @@ public class ObfuscatedNameAttribute : Attribute
 {
     public ObfuscatedNameAttribute(string obfuscatedName)
     {
-        ObfuscatedName = obfuscatedName;
     }
-
-    public string ObfuscatedName { get; }
 }

@@ -18,7 +18,7 @@ public static unsafe class DelegateSupport
         var klass = NativeClass.From(Il2CppClassPointerStore<TIl2Cpp>.NativeClassPtr);
         // Equal managed delegates share one native method, so the native delegates compare equal too.
         if (!Methods.TryGetValue(@delegate, out var method))
-            Methods[@delegate] = method = new NativeMethod(klass, 0, "Invoke", (self, args, m) => Call(@delegate, args), true);
+            Methods[@delegate] = method = new NativeMethod(klass, "Invoke", (self, args, m) => Call(@delegate, args), true);
         return (TIl2Cpp)Activator.CreateInstance(typeof(TIl2Cpp), Il2CppSystem.Delegate.NewDelegate(klass, IntPtr.Zero, method));
     }
 

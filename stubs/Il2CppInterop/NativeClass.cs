@@ -171,7 +171,7 @@ public sealed unsafe class NativeClass
 
     public NativeMethod Method(int token, string name, NativeBody body, bool isStatic = false)
     {
-        return methods[token] = new NativeMethod(this, token, name, body, isStatic);
+        return methods[token] = new NativeMethod(this, name, body, isStatic);
     }
 
     public NativeMethod GetMethod(int token) => methods.GetValueOrDefault(token);
@@ -260,15 +260,14 @@ public sealed unsafe class NativeField
     }
 }
 
-/// <summary>A native method: its class, token, name and body; generic ones are instantiated per argument list.</summary>
+/// <summary>A native method: its class, name and body; generic ones are instantiated per argument list.</summary>
 public sealed unsafe class NativeMethod
 {
     private readonly Dictionary<string, NativeMethod> instances = new();
 
-    internal NativeMethod(NativeClass klass, int token, string name, NativeBody body, bool isStatic)
+    internal NativeMethod(NativeClass klass, string name, NativeBody body, bool isStatic)
     {
         Class = klass;
-        Token = token;
         Name = name;
         Body = body;
         IsStatic = isStatic;
@@ -276,8 +275,6 @@ public sealed unsafe class NativeMethod
     }
 
     public NativeClass Class { get; }
-
-    public int Token { get; }
 
     public string Name { get; }
 
@@ -299,7 +296,7 @@ public sealed unsafe class NativeMethod
         var key = string.Join(",", arguments.Select(a => a?.Pointer ?? IntPtr.Zero));
         if (!instances.TryGetValue(key, out var instance))
         {
-            instance = new NativeMethod(Class, Token, Name, Body, IsStatic) { GenericArguments = arguments };
+            instance = new NativeMethod(Class, Name, Body, IsStatic) { GenericArguments = arguments };
             instances[key] = instance;
         }
         return instance;
@@ -329,6 +326,4 @@ public sealed unsafe class NativeMethod
             ?? throw new MissingMethodException(NativeClass.Of(obj).Name, name);
         return method.Invoke(obj, args);
     }
-
-    public override string ToString() => Class.Name + "::" + Name;
 }

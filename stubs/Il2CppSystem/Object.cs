@@ -1,4 +1,5 @@
-// Stands in for Il2CppInterop's view of the game's System.Object, System.Type and System.Reflection.MethodInfo.
+// Stands in for Il2CppInterop's view of the game's System.Object, System.Type, System.Reflection.MethodInfo and
+// System.Collections.Generic.List<T>.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

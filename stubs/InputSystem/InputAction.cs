@@ -57,10 +57,7 @@ namespace UnityEngine.InputSystem
             }
         }
     }
-}
 
-namespace UnityEngine.InputSystem
-{
     internal static class NativeClasses
     {
         internal static unsafe void Declare()

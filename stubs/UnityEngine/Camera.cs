@@ -44,11 +44,7 @@ namespace UnityEngine
             set => Own<Camera>().size = value;
         }
 
-        public float fieldOfView
-        {
-            get => Own<Camera>().fov;
-            set => Own<Camera>().fov = value;
-        }
+        public float fieldOfView => Own<Camera>().fov;
 
         public float nearClipPlane => Own<Camera>().near;
 

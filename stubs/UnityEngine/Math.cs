@@ -1,4 +1,5 @@
-// Stands in for Unity's math types: vectors, a quaternion for orientation, 4x4 matrices, rectangles and Mathf.
+// Stands in for Unity's math types: vectors, a quaternion for orientation, 4x4 matrices, rectangles and Mathf, and for
+// the LayerMask and RaycastHit values that the collider extension keeps.
 using System;
 
 namespace UnityEngine
@@ -13,8 +14,6 @@ namespace UnityEngine
             this.x = x;
             this.y = y;
         }
-
-        public override string ToString() => $"({x:F2}, {y:F2})";
     }
 
     public struct Vector3
