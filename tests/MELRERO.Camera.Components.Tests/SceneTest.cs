@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
@@ -62,10 +61,9 @@ namespace MELRERO.Cameras.Components.Tests
         }
 
         /// <summary>Writes a native field as the game's own code does, where the view has no setter.</summary>
-        protected static void SetNativeField<TView, TValue>(TView view, string name, TValue value) where TView : Il2CppObjectBase where TValue : struct
+        protected static void SetNativeField<TView, TValue>(TView view, string name, TValue value) where TView : Il2CppObjectBase where TValue : unmanaged
         {
-            var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TView>.NativeClassPtr, name);
-            Marshal.StructureToPtr(value, view.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field), false);
+            NativeField.From(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TView>.NativeClassPtr, name)).Set(view.Pointer, value);
         }
     }
 }
