@@ -40,10 +40,9 @@ namespace MELRERO.Cameras.Components
             
             Debug.Log("result animation angle up. right:"+units2.Right);
                         
-            // The result comes from the raw input alone, on the horizontal plane: stick x becomes
-            // world x, stick y becomes world z, and height is always 0. For example, (0.5, 1)
-            // gives (0.5, 0, 1).
-            return CameraInputToWorldDirectionConverter.ToVector3(inputValue);
+            // Stick x and y lie on the ground as world x and z, then turn with the camera's yaw (Up),
+            // so that forward goes where the camera faces. For example, (0.5, 1) at Up 90 gives (1, 0, -0.5).
+            return Unit.RotatedAround(CameraInputToWorldDirectionConverter.ToVector3(inputValue).ToUnits(), Vector3.zero, new Unit(0, 0, 1), units.Up).ToVector3();
         }
 
         private static Vector3 ToVector3(Vector2 inputValue)

@@ -57,7 +57,10 @@ namespace MELRERO.Cameras.Components.Tests
 
             var log = LogOf(() => direction = converter.Convert(new Vector2(0.5f, 1)));
 
-            Assert.Equal(new Vector3(0.5f, 0, 1), direction);
+            // The camera's yaw of 90 turns stick forward onto world right.
+            Assert.Equal(1, direction.x, 3);
+            Assert.Equal(0, direction.y, 3);
+            Assert.Equal(-0.5f, direction.z, 3);
             // Up 90 turns the looking a quarter about right x looking, which swings its up and front (90, 120) onto right.
             Assert.Equal(150, float.Parse(log.Split("right:")[1]), 3);
         }
