@@ -3,9 +3,9 @@ using Cinemachine;
 
 namespace MELRERO.Cameras.Components
 {
-	/// < summary >
+	/// <summary>
 	/// 相机Helper
-	/// < / summary >
+	/// </summary>
 	public partial class CinemachineVirtualCameraHelper : MonoBehaviour
 	{
 		public CinemachineVirtualCamera _cinemachineVirtualCamera;
