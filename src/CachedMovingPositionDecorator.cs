@@ -32,9 +32,8 @@ public class CachedMovingPositionDecorator : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(movingPosition);
 		// The wrapped object goes in as the single argument slot; a null movingPosition is passed
 		// as a zero pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CachedMovingPositionDecorator.NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		bool flag = intPtr != IntPtr.Zero;
-		if (flag)
+		IL2CPP.il2cpp_runtime_invoke(CachedMovingPositionDecorator.NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		if (intPtr != IntPtr.Zero)
 		{
 			// A native exception comes back through intPtr and is rethrown here as a managed one,
 			// so a failed constructor never returns normally.
@@ -95,8 +94,7 @@ public class CachedMovingPositionDecorator : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CachedMovingPositionDecorator.NativeMethodInfoPtr_get_Position_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			bool flag = intPtr != IntPtr.Zero;
-			if (flag)
+			if (intPtr != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}

@@ -41,9 +41,8 @@ public class CameraAdjuster : Il2CppSystem.Object
 		// The int goes in as a pointer to its value, the controller as its object pointer (zero for null).
 		*ptr = (IntPtr)(&startPixelUnit);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(pixelPerUnitController);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr__ctor_Public_Void_Int32_IPixelPerUnitController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		bool flag = intPtr != IntPtr.Zero;
-		if (flag)
+		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr__ctor_Public_Void_Int32_IPixelPerUnitController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -57,9 +56,8 @@ public class CameraAdjuster : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
 		// Takes no arguments, so the argument pointer stays null.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		bool flag = intPtr != IntPtr.Zero;
-		if (flag)
+		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		if (intPtr != IntPtr.Zero)
 		{
 			// A native failure comes back through intPtr and is rethrown as a managed exception;
 			// any work done natively before it failed is not undone.
@@ -75,9 +73,8 @@ public class CameraAdjuster : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
 		// Runs once per frame natively, so each call pays the cost of a runtime invoke.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_Tick_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		bool flag = intPtr != IntPtr.Zero;
-		if (flag)
+		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_Tick_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -91,8 +88,7 @@ public class CameraAdjuster : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_CheckScreenResolutionChanged_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		bool flag = intPtr != IntPtr.Zero;
-		if (flag)
+		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -110,9 +106,8 @@ public class CameraAdjuster : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		// Stores the current screen size in _beforeWidth and _beforeHeight, the values a later
 		// change check compares against.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_RecordScreenResolution_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-		bool flag = intPtr != IntPtr.Zero;
-		if (flag)
+		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_RecordScreenResolution_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -109,7 +109,7 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         IntPtr* num = null;
         // Called through the method pointer directly, with no virtual lookup, unlike OnDestroy and
         // GetMaxDampTime.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
         // Rethrows any native exception reported through exc as a managed exception. Without this
         // step a native failure would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -362,7 +362,7 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         IntPtr* value = null;
         // Resolved through the object's virtual table, so a native subclass override runs, just as
         // a normal virtual call would.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -435,7 +435,7 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
     {
         IntPtr exc = default(IntPtr);
         IntPtr* num = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -630,7 +630,7 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         {
             IntPtr exc = default(IntPtr);
             IntPtr* num = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -20,7 +20,7 @@ namespace MELRERO.Cameras.Components
 			var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			// A null camera is passed to the native constructor as a zero pointer.
 			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(camera);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Camera_0, __this, (void**) __args, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Camera_0, __this, (void**) __args, ref exceptionPtr);
 			// Turns a native exception thrown by the game's constructor into a managed one, so a
 			// failed construction does not pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -34,7 +34,7 @@ namespace MELRERO.Cameras.Components
 			var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			// A Vector3 is a value type, so its slot points at the value.
 			__args[0] = (IntPtr)(&target);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_Vector3_0, __this, (void**) __args, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_Vector3_0, __this, (void**) __args, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -71,8 +71,7 @@ namespace MELRERO.Cameras.Components
         {
             if (Application.isPlaying == false)
             {
-                var f = this.CheckCameraIsDirty();
-                if (f)
+                if (this.CheckCameraIsDirty())
                     this.UpdateCamera();
             }
         }

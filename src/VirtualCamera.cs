@@ -47,7 +47,6 @@ namespace MELRERO.Cameras.Components
 				IntPtr* intPtr_ = null;
 				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_get_LookAt_Public_Virtual_get_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr_2;
 				Transform result;
 				// A zero pointer maps to null rather than to a wrapper around address zero, so
 				// callers can test the result with an ordinary null check.
@@ -57,7 +56,7 @@ namespace MELRERO.Cameras.Components
 				}
 				else
 				{
-					result = new Transform(intPtr3);
+					result = new Transform(intPtr_2);
 				}
 				return result;
 			}
@@ -71,7 +70,7 @@ namespace MELRERO.Cameras.Components
 				// pointer.
 				IntPtr* intPtr_ = stackalloc IntPtr[1];
 				*intPtr_ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_set_LookAt_Public_Virtual_set_Void_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_set_LookAt_Public_Virtual_set_Void_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -86,7 +85,6 @@ namespace MELRERO.Cameras.Components
 				IntPtr* intPtr_ = null;
 				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_get_Follow_Public_Virtual_get_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr_2;
 				Transform result;
 				if (intPtr_2 == IntPtr.Zero)
 				{
@@ -94,7 +92,7 @@ namespace MELRERO.Cameras.Components
 				}
 				else
 				{
-					result = new Transform(intPtr3);
+					result = new Transform(intPtr_2);
 				}
 				return result;
 			}
@@ -105,7 +103,7 @@ namespace MELRERO.Cameras.Components
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr_ = stackalloc IntPtr[1];
 				*intPtr_ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_set_Follow_Public_Virtual_set_Void_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_set_Follow_Public_Virtual_set_Void_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -153,7 +151,7 @@ namespace MELRERO.Cameras.Components
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr_ = null;
 			// This is a void method, so the returned pointer is never read.
-			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -163,7 +161,7 @@ namespace MELRERO.Cameras.Components
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr_ = null;
-			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -173,7 +171,7 @@ namespace MELRERO.Cameras.Components
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr_ = null;
-			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnValidate_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnValidate_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -231,7 +229,6 @@ namespace MELRERO.Cameras.Components
 			*intPtr_ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(copyFrom);
 			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_CreatePipeline_Private_Transform_CinemachineVirtualCamera_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr_2;
 			Transform result;
 			if (intPtr_2 == IntPtr.Zero)
 			{
@@ -239,7 +236,7 @@ namespace MELRERO.Cameras.Components
 			}
 			else
 			{
-				result = new Transform(intPtr3);
+				result = new Transform(intPtr_2);
 			}
 			return result;
 		}
@@ -269,7 +266,6 @@ namespace MELRERO.Cameras.Components
 			IntPtr* intPtr_ = null;
 			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_GetComponentOwner_Public_Transform_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr_2;
 			Transform result;
 			if (intPtr_2 == IntPtr.Zero)
 			{
@@ -277,7 +273,7 @@ namespace MELRERO.Cameras.Components
 			}
 			else
 			{
-				result = new Transform(intPtr3);
+				result = new Transform(intPtr_2);
 			}
 			return result;
 		}
@@ -294,7 +290,6 @@ namespace MELRERO.Cameras.Components
 			IntPtr* intPtr_ = null;
 			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_GetComponentPipeline_Public_Il2CppReferenceArray_1_CinemachineComponentBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr_2;
 			Il2CppReferenceArray<CinemachineComponentBase> result;
 			if (intPtr_2 == IntPtr.Zero)
 			{
@@ -302,7 +297,7 @@ namespace MELRERO.Cameras.Components
 			}
 			else
 			{
-				result = new Il2CppReferenceArray<CinemachineComponentBase>(intPtr3);
+				result = new Il2CppReferenceArray<CinemachineComponentBase>(intPtr_2);
 			}
 			return result;
 		}
@@ -399,7 +394,7 @@ namespace MELRERO.Cameras.Components
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr_ = stackalloc IntPtr[1];
 			*intPtr_ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(child);
-			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_SetFlagsForHiddenChild_Internal_Static_Void_GameObject_0, IntPtr.Zero, (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_SetFlagsForHiddenChild_Internal_Static_Void_GameObject_0, IntPtr.Zero, (void**)intPtr_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -416,7 +411,7 @@ namespace MELRERO.Cameras.Components
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* intPtr_ = null;
-			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -739,7 +734,6 @@ namespace MELRERO.Cameras.Components
 			{
 				IntPtr value;
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(VirtualCamera.NativeFieldInfoPtr_CreatePipelineOverride, (void*)(&value));
-				IntPtr intPtr = value;
 				CreatePipelineDelegate result;
 				if (value == IntPtr.Zero)
 				{
@@ -747,7 +741,7 @@ namespace MELRERO.Cameras.Components
 				}
 				else
 				{
-					result = new CreatePipelineDelegate(intPtr);
+					result = new CreatePipelineDelegate(value);
 				}
 				return result;
 			}
@@ -783,7 +777,6 @@ namespace MELRERO.Cameras.Components
 				intPtr_[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(copyFrom);
 				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreatePipelineDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Transform_VirtualCamera_String_Il2CppReferenceArray_1_CinemachineComponentBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr_2;
 				Transform result;
 				if (intPtr_2 == IntPtr.Zero)
 				{
@@ -791,7 +784,7 @@ namespace MELRERO.Cameras.Components
 				}
 				else
 				{
-					result = new Transform(intPtr3);
+					result = new Transform(intPtr_2);
 				}
 				return result;
 			}
@@ -810,7 +803,6 @@ namespace MELRERO.Cameras.Components
 				intPtr_[4] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
 				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreatePipelineDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_VirtualCamera_String_Il2CppReferenceArray_1_CinemachineComponentBase_AsyncCallback_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr_2;
 				Il2CppSystem.IAsyncResult result;
 				if (intPtr_2 == IntPtr.Zero)
 				{
@@ -818,7 +810,7 @@ namespace MELRERO.Cameras.Components
 				}
 				else
 				{
-					result = new Il2CppSystem.IAsyncResult(intPtr3);
+					result = new Il2CppSystem.IAsyncResult(intPtr_2);
 				}
 				return result;
 			}
@@ -832,7 +824,6 @@ namespace MELRERO.Cameras.Components
 				*intPtr_ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CreatePipelineDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Transform_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr_2;
 				Transform result2;
 				if (intPtr_2 == IntPtr.Zero)
 				{
@@ -840,7 +831,7 @@ namespace MELRERO.Cameras.Components
 				}
 				else
 				{
-					result2 = new Transform(intPtr3);
+					result2 = new Transform(intPtr_2);
 				}
 				return result2;
 			}
@@ -896,7 +887,6 @@ namespace MELRERO.Cameras.Components
 			{
 				IntPtr value;
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(VirtualCamera.NativeFieldInfoPtr_DestroyPipelineOverride, (void*)(&value));
-				IntPtr intPtr = value;
 				DestroyPipelineDelegate result;
 				if (value == IntPtr.Zero)
 				{
@@ -904,7 +894,7 @@ namespace MELRERO.Cameras.Components
 				}
 				else
 				{
-					result = new DestroyPipelineDelegate(intPtr);
+					result = new DestroyPipelineDelegate(value);
 				}
 				return result;
 			}
@@ -1070,7 +1060,7 @@ namespace MELRERO.Cameras.Components
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr_ = stackalloc IntPtr[1];
 				*intPtr_ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pipeline);
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DestroyPipelineDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_GameObject_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DestroyPipelineDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_GameObject_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -1085,7 +1075,6 @@ namespace MELRERO.Cameras.Components
 				intPtr_[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(@object);
 				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DestroyPipelineDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GameObject_AsyncCallback_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr_2;
 				Il2CppSystem.IAsyncResult result;
 				if (intPtr_2 == IntPtr.Zero)
 				{
@@ -1093,7 +1082,7 @@ namespace MELRERO.Cameras.Components
 				}
 				else
 				{
-					result = new Il2CppSystem.IAsyncResult(intPtr3);
+					result = new Il2CppSystem.IAsyncResult(intPtr_2);
 				}
 				return result;
 			}
@@ -1105,7 +1094,7 @@ namespace MELRERO.Cameras.Components
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr_ = stackalloc IntPtr[1];
 				*intPtr_ = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(result);
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DestroyPipelineDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DestroyPipelineDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -1174,7 +1163,7 @@ namespace MELRERO.Cameras.Components
 			{
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* intPtr_ = null;
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -1223,7 +1212,6 @@ namespace MELRERO.Cameras.Components
 				{
 					IntPtr value;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*)(&value));
-					IntPtr intPtr = value;
 					__c result;
 					if (value == IntPtr.Zero)
 					{
@@ -1231,7 +1219,7 @@ namespace MELRERO.Cameras.Components
 					}
 					else
 					{
-						result = new __c(intPtr);
+						result = new __c(value);
 					}
 					return result;
 				}
@@ -1253,7 +1241,6 @@ namespace MELRERO.Cameras.Components
 				{
 					IntPtr value;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__43_0, (void*)(&value));
-					IntPtr intPtr = value;
 					Il2CppSystem.Comparison<CinemachineComponentBase> result;
 					if (value == IntPtr.Zero)
 					{
@@ -1261,7 +1248,7 @@ namespace MELRERO.Cameras.Components
 					}
 					else
 					{
-						result = new Il2CppSystem.Comparison<CinemachineComponentBase>(intPtr);
+						result = new Il2CppSystem.Comparison<CinemachineComponentBase>(value);
 					}
 					return result;
 				}
