@@ -54,9 +54,8 @@ public class CameraAdjuster : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* ptr = null;
 		// Takes no arguments, so the argument pointer stays null.
-		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			// A native failure comes back through intPtr and is rethrown as a managed exception;
@@ -71,9 +70,8 @@ public class CameraAdjuster : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* ptr = null;
 		// Runs once per frame natively, so each call pays the cost of a runtime invoke.
-		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_Tick_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_Tick_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -86,8 +84,7 @@ public class CameraAdjuster : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_CheckScreenResolutionChanged_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_CheckScreenResolutionChanged_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -103,10 +100,9 @@ public class CameraAdjuster : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* ptr = null;
 		// Stores the current screen size in _beforeWidth and _beforeHeight, the values a later
 		// change check compares against.
-		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_RecordScreenResolution_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CameraAdjuster.NativeMethodInfoPtr_RecordScreenResolution_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		if (intPtr != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -98,7 +98,7 @@ public class SimpleCameraTargetInitialize : MonoBehaviour
 		IntPtr exc = default;
 		// Start takes no arguments, so the argument array is null. Any exception thrown natively
 		// is rethrown here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -121,7 +121,7 @@ public class SimpleCameraTargetInitialize : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe SimpleCameraTargetInitialize(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimpleCameraTargetInitialize>.NativeClassPtr)) {
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -72,9 +72,8 @@ namespace MELRERO.Cameras.Components
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint arg3 = nint.Zero;
-            nint* intPtr = null;
             // The method takes no arguments, so a null argument array is passed.
-            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ChangeCameraSize_b__3_0_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg3);
+            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ChangeCameraSize_b__3_0_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg3);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg3);
             // The native result comes back boxed; it is unboxed and read as a float, which assumes
             // the call returned a non-null box.

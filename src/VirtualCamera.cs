@@ -25,8 +25,7 @@ namespace MELRERO.Cameras.Components
 				// into a managed throw before the result is used.
 				IntPtr intPtr = IntPtr.Zero;
 				// The getter takes no parameters, so the argument block pointer is null.
-				IntPtr* intPtr_ = null;
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_get_State_Public_Virtual_get_CameraState_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_get_State_Public_Virtual_get_CameraState_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new CameraState(intPtr_2);
 			}
@@ -44,8 +43,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* intPtr_ = null;
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_get_LookAt_Public_Virtual_get_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_get_LookAt_Public_Virtual_get_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				Transform result;
 				// A zero pointer maps to null rather than to a wrapper around address zero, so
@@ -82,8 +80,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* intPtr_ = null;
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_get_Follow_Public_Virtual_get_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_get_Follow_Public_Virtual_get_Transform_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				Transform result;
 				if (intPtr_2 == IntPtr.Zero)
@@ -117,8 +114,7 @@ namespace MELRERO.Cameras.Components
 		public override unsafe float GetMaxDampTime()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_GetMaxDampTime_Public_Virtual_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_GetMaxDampTime_Public_Virtual_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the float from the box's payload. A different return type would need the
 			// matching pointer cast here.
@@ -134,8 +130,7 @@ namespace MELRERO.Cameras.Components
 		public unsafe void UpdateLens()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_UpdateLens_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_UpdateLens_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -149,9 +144,8 @@ namespace MELRERO.Cameras.Components
 		public override unsafe void OnEnable()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
 			// This is a void method, so the returned pointer is never read.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -160,8 +154,7 @@ namespace MELRERO.Cameras.Components
 		public override unsafe void OnDestroy()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -170,8 +163,7 @@ namespace MELRERO.Cameras.Components
 		public override unsafe void OnValidate()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnValidate_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), VirtualCamera.NativeMethodInfoPtr_OnValidate_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -183,8 +175,7 @@ namespace MELRERO.Cameras.Components
 		public unsafe void OnTransformChildrenChanged()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_OnTransformChildrenChanged_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_OnTransformChildrenChanged_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -197,8 +188,7 @@ namespace MELRERO.Cameras.Components
 		public unsafe void Reset()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_Reset_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_Reset_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -211,8 +201,7 @@ namespace MELRERO.Cameras.Components
 		public unsafe void DestroyPipeline()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_DestroyPipeline_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_DestroyPipeline_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -250,8 +239,7 @@ namespace MELRERO.Cameras.Components
 		public unsafe void InvalidateComponentPipeline()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_InvalidateComponentPipeline_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_InvalidateComponentPipeline_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -263,8 +251,7 @@ namespace MELRERO.Cameras.Components
 		public unsafe Transform GetComponentOwner()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_GetComponentOwner_Public_Transform_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_GetComponentOwner_Public_Transform_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			Transform result;
 			if (intPtr_2 == IntPtr.Zero)
@@ -287,8 +274,7 @@ namespace MELRERO.Cameras.Components
 		public unsafe Il2CppReferenceArray<CinemachineComponentBase> GetComponentPipeline()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_GetComponentPipeline_Public_Il2CppReferenceArray_1_CinemachineComponentBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_GetComponentPipeline_Public_Il2CppReferenceArray_1_CinemachineComponentBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			Il2CppReferenceArray<CinemachineComponentBase> result;
 			if (intPtr_2 == IntPtr.Zero)
@@ -313,8 +299,7 @@ namespace MELRERO.Cameras.Components
 		where T : CinemachineComponentBase
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetCinemachineComponent_Public_T_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetCinemachineComponent_Public_T_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Converts the returned pointer into a T wrapper.
 			return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(value, false, true);
@@ -331,8 +316,7 @@ namespace MELRERO.Cameras.Components
 		where T : CinemachineComponentBase
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddCinemachineComponent_Public_T_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AddCinemachineComponent_Public_T_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(value, false, true);
 		}
@@ -346,8 +330,7 @@ namespace MELRERO.Cameras.Components
 		where T : CinemachineComponentBase
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_DestroyCinemachineComponent_Public_Void_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_DestroyCinemachineComponent_Public_Void_0<T>.Pointer, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -361,8 +344,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* intPtr_ = null;
-				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_get_UserIsDragging_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_get_UserIsDragging_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The bool comes back boxed and is read from the box payload.
 				return *(bool*)(IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr_2);
@@ -378,8 +360,7 @@ namespace MELRERO.Cameras.Components
 		public unsafe void UpdateComponentPipeline()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_UpdateComponentPipeline_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_UpdateComponentPipeline_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -410,8 +391,7 @@ namespace MELRERO.Cameras.Components
 		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VirtualCamera>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* intPtr_ = null;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1162,8 +1142,7 @@ namespace MELRERO.Cameras.Components
 			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr))
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* intPtr_ = null;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
