@@ -198,7 +198,7 @@ public class CameraController : MonoBehaviour
 		// This check must come before the unbox. When the call fails, num holds no boxed value.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed Vector3, which is unboxed and copied out by value.
-		return *(Vector3*)(nint)IL2CPP.il2cpp_object_unbox(num);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(num);
 	}
 
 	[CallerCount(0)]

@@ -313,7 +313,7 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
             // A zero native pointer comes back as null. Otherwise each read creates a new wrapper
             // over the same native array, so writing into the returned array changes the
             // component's buffer.
-            return (intPtr == (IntPtr)0) ? null : new Il2CppStructArray<RaycastHit>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<RaycastHit>(intPtr);
         }
         set
         {
@@ -343,12 +343,12 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         {
             IntPtr value;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_ColliderBuffer, &value);
-            return (value == (IntPtr)0) ? null : new Il2CppReferenceArray<Collider>(value);
+            return (value == IntPtr.Zero) ? null : new Il2CppReferenceArray<Collider>(value);
         }
         set
         {
             // Assigning null stores a zero pointer.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ColliderBuffer, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_ColliderBuffer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -389,7 +389,7 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native invoke returns the float boxed. Unboxing gives a pointer to its data, which
         // is then read.
-        return *(float*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]
@@ -403,7 +403,7 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         *obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckForTargetObstructions_Private_Boolean_CameraState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]
@@ -416,7 +416,7 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         // This is a static method, so the instance pointer is zero.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTargetOffscreen_Private_Static_Boolean_CameraState_0, IntPtr.Zero, (void**)obj, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     /// <summary>

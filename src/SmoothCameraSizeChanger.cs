@@ -39,7 +39,7 @@ namespace MELRERO.Cameras.Components
                 nint intPtr2 = *(nint*)intPtr;
                 // A zero pointer maps to null; otherwise a new wrapper is built on each read, so
                 // two reads give distinct managed objects for the same native one.
-                return (intPtr2 == (nint)0) ? null : new MELRERO.Cameras.Domain.IPixelPerUnitController(intPtr2);
+                return (intPtr2 == 0) ? null : new MELRERO.Cameras.Domain.IPixelPerUnitController(intPtr2);
             }
             set
             {
@@ -56,7 +56,7 @@ namespace MELRERO.Cameras.Components
                 nint intPtr = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beforeTween));
                 nint intPtr2 = *(nint*)intPtr;
                 // Same rule as the controller: null when no tween is stored, else a fresh wrapper.
-                return (intPtr2 == (nint)0) ? null : new DG.Tweening.Core.TweenerCore<float, float, DG.Tweening.Plugins.Options.FloatOptions>(intPtr2);
+                return (intPtr2 == 0) ? null : new DG.Tweening.Core.TweenerCore<float, float, DG.Tweening.Plugins.Options.FloatOptions>(intPtr2);
             }
             set
             {

@@ -118,7 +118,7 @@ namespace MELRERO.Cameras.Components
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the float from the box's payload. A different return type would need the
 			// matching pointer cast here.
-			return *(float*)(IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr_2);
+			return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr_2);
 		}
 
 		/// <summary>
@@ -347,7 +347,7 @@ namespace MELRERO.Cameras.Components
 				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VirtualCamera.NativeMethodInfoPtr_get_UserIsDragging_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The bool comes back boxed and is read from the box payload.
-				return *(bool*)(IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr_2);
+				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr_2);
 			}
 		}
 
@@ -571,7 +571,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_LookAt));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Transform result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -590,7 +590,7 @@ namespace MELRERO.Cameras.Components
 				// collector's write barrier records the new reference. A plain pointer write here
 				// could let the collector miss it. Only the field changes, and no native setter
 				// logic runs, unlike the LookAt property.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_LookAt)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_LookAt)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -603,7 +603,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_Follow));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Transform result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -618,7 +618,7 @@ namespace MELRERO.Cameras.Components
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_Follow)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_Follow)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -838,7 +838,7 @@ namespace MELRERO.Cameras.Components
 			/// </summary>
 			public static CreatePipelineDelegate operator +(CreatePipelineDelegate a, CreatePipelineDelegate b)
 			{
-				return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<CreatePipelineDelegate>();
+				return Il2CppSystem.Delegate.Combine(a, b).Cast<CreatePipelineDelegate>();
 			}
 
 			/// <summary>
@@ -849,7 +849,7 @@ namespace MELRERO.Cameras.Components
 			public static CreatePipelineDelegate operator -(CreatePipelineDelegate a, CreatePipelineDelegate b)
 			{
 				Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove(a, b);
-				if ((object)@delegate != null)
+				if (@delegate != null)
 				{
 					@delegate = @delegate.Cast<CreatePipelineDelegate>();
 				}
@@ -921,7 +921,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_ComponentPipeline));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppReferenceArray<CinemachineComponentBase> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -936,7 +936,7 @@ namespace MELRERO.Cameras.Components
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_ComponentPipeline)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_ComponentPipeline)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -949,7 +949,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_ComponentOwner));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Transform result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -964,7 +964,7 @@ namespace MELRERO.Cameras.Components
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_ComponentOwner)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_m_ComponentOwner)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -973,7 +973,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_mCachedLookAtTarget));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Transform result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -988,7 +988,7 @@ namespace MELRERO.Cameras.Components
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_mCachedLookAtTarget)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_mCachedLookAtTarget)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1001,7 +1001,7 @@ namespace MELRERO.Cameras.Components
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_mCachedLookAtTargetVcam));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				CinemachineVirtualCameraBase result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -1016,7 +1016,7 @@ namespace MELRERO.Cameras.Components
 			set
 			{
 				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_mCachedLookAtTargetVcam)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VirtualCamera.NativeFieldInfoPtr_mCachedLookAtTargetVcam)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -1104,7 +1104,7 @@ namespace MELRERO.Cameras.Components
 
 			public static DestroyPipelineDelegate operator +(DestroyPipelineDelegate a, DestroyPipelineDelegate b)
 			{
-				return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<DestroyPipelineDelegate>();
+				return Il2CppSystem.Delegate.Combine(a, b).Cast<DestroyPipelineDelegate>();
 			}
 
 			/// <summary>
@@ -1114,7 +1114,7 @@ namespace MELRERO.Cameras.Components
 			public static DestroyPipelineDelegate operator -(DestroyPipelineDelegate a, DestroyPipelineDelegate b)
 			{
 				Il2CppSystem.Delegate @delegate = Il2CppSystem.Delegate.Remove(a, b);
-				if ((object)@delegate != null)
+				if (@delegate != null)
 				{
 					@delegate = @delegate.Cast<DestroyPipelineDelegate>();
 				}
@@ -1159,7 +1159,7 @@ namespace MELRERO.Cameras.Components
 				intPtr_[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c2);
 				IntPtr intPtr_2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__UpdateComponentPipeline_b__43_0_Internal_Int32_CinemachineComponentBase_CinemachineComponentBase_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return *(int*)(IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr_2);
+				return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr_2);
 			}
 
 			static __c()
