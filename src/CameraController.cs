@@ -66,18 +66,18 @@ public class CameraController : MonoBehaviour
 		{
 			// The offset is read again on every access. The field holds a native reference, and a
 			// zero slot is returned as null.
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CameraController.NativeFieldInfoPtr_targetPosition));
-			nint num2 = *(nint*)num;
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CameraController.NativeFieldInfoPtr_targetPosition));
+			nint value = *(nint*)fieldPtr;
 			// A new wrapper is built on every read, so two reads give different managed objects
 			// for the same native target.
-			return (num2 == 0) ? null : new IMovingPosition(num2);
+			return (value == 0) ? null : new IMovingPosition(value);
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A reference field is stored through the GC write barrier so the native collector
 			// sees the new reference. A plain pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(CameraController.NativeFieldInfoPtr_targetPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CameraController.NativeFieldInfoPtr_targetPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -159,17 +159,17 @@ public class CameraController : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CameraController.NativeFieldInfoPtr_cameraHandler));
-			nint num2 = *(nint*)num;
+			nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CameraController.NativeFieldInfoPtr_cameraHandler));
+			nint value = *(nint*)fieldPtr;
 			// As with targetPosition, a zero slot is returned as null and any other value gets a
 			// fresh wrapper.
-			return (num2 == 0) ? null : new CameraHandler(num2);
+			return (value == 0) ? null : new CameraHandler(value);
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier for the same reason as the targetPosition setter.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(CameraController.NativeFieldInfoPtr_cameraHandler)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(CameraController.NativeFieldInfoPtr_cameraHandler)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -194,11 +194,11 @@ public class CameraController : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(CameraController.NativeMethodInfoPtr_GetTarget_Public_Virtual_Final_New_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
-		// This check must come before the unbox. When the call fails, num holds no boxed value.
+		nint result = IL2CPP.il2cpp_runtime_invoke(CameraController.NativeMethodInfoPtr_GetTarget_Public_Virtual_Final_New_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		// This check must come before the unbox. When the call fails, result holds no boxed value.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed Vector3, which is unboxed and copied out by value.
-		return *(Vector3*)IL2CPP.il2cpp_object_unbox(num);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]

@@ -372,11 +372,11 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugPaths_Public_get_List_1_List_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DebugPaths_Public_get_List_1_List_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The value comes from a native getter call, not a field read. A zero result comes
             // back as null, and any other result is wrapped fresh on each call.
-            return (num2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<Vector3>>(num2);
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<Vector3>>(intPtr);
         }
     }
 
@@ -399,9 +399,9 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // A one-slot argument array for the single parameter.
-        var obj = stackalloc System.IntPtr[1];
-        *obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckForTargetObstructions_Private_Boolean_CameraState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+        var arguments = stackalloc System.IntPtr[1];
+        *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckForTargetObstructions_Private_Boolean_CameraState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -411,10 +411,10 @@ public class CinemachineBoxColliderExtension : CinemachineExtension
     public unsafe static bool IsTargetOffscreen(CameraState state)
     {
         IntPtr exc = default(IntPtr);
-        var obj = stackalloc System.IntPtr[1];
-        *obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
+        var arguments = stackalloc System.IntPtr[1];
+        *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         // This is a static method, so the instance pointer is zero.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTargetOffscreen_Private_Static_Boolean_CameraState_0, IntPtr.Zero, (void**)obj, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTargetOffscreen_Private_Static_Boolean_CameraState_0, IntPtr.Zero, (void**)arguments, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }

@@ -18,11 +18,11 @@ namespace MELRERO.Cameras.Components
         public unsafe SmoothCameraSizeChanger(MELRERO.Cameras.Domain.IPixelPerUnitController pixelPerUnitController) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SmoothCameraSizeChanger>.NativeClassPtr))
         {
             nint exc = default;
-            nint* intPtr3 = stackalloc nint[1];
-            *intPtr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pixelPerUnitController);
+            nint* arguments = stackalloc nint[1];
+            *arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pixelPerUnitController);
             // The argument array holds one slot for the controller; passing null stores a zero
             // pointer rather than throwing, while "this" must be non-null.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IPixelPerUnitController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IPixelPerUnitController_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
             // Any exception thrown by the native constructor is rethrown here as a managed
             // exception, after the native object was already allocated.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,10 +71,10 @@ namespace MELRERO.Cameras.Components
         public unsafe float _ChangeCameraSize_b__3_0()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint arg3 = nint.Zero;
+            nint exc = nint.Zero;
             // The method takes no arguments, so a null argument array is passed.
-            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ChangeCameraSize_b__3_0_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg3);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ChangeCameraSize_b__3_0_Private_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native result comes back boxed; it is unboxed and read as a float, which assumes
             // the call returned a non-null box.
             return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -85,12 +85,12 @@ namespace MELRERO.Cameras.Components
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint* intPtr = stackalloc nint[3];
+            nint* arguments = stackalloc nint[3];
             // Three value arguments, each passed as a pointer to its value.
-            *intPtr = (nint)(&targetDotPerPixel);
-            intPtr[1] = (nint)(&duration);
-            intPtr[2] = (nint)(&ease);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeCameraSize_Public_Virtual_Final_New_Void_Single_Single_Ease_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            *arguments = (nint)(&targetDotPerPixel);
+            arguments[1] = (nint)(&duration);
+            arguments[2] = (nint)(&ease);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeCameraSize_Public_Virtual_Final_New_Void_Single_Single_Ease_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
