@@ -42,7 +42,7 @@ namespace MELRERO.Cameras.Components
                         
             // Stick x and y lie on the ground as world x and z, then turn with the camera's yaw (Up),
             // so that forward goes where the camera faces. For example, (0.5, 1) at Up 90 gives (1, 0, -0.5).
-            return Unit.RotatedAround(CameraInputToWorldDirectionConverter.ToVector3(inputValue).ToUnits(), Vector3.zero, new Unit(0, 0, 1), units.Up).ToVector3();
+            return Unit.RotatedAround(ToVector3(inputValue).ToUnits(), Vector3.zero, new Unit(0, 0, 1), units.Up).ToVector3();
         }
 
         private static Vector3 ToVector3(Vector2 inputValue)

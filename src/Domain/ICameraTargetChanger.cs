@@ -22,7 +22,7 @@ public class ICameraTargetChanger : Il2CppSystem.Object
 		// The target goes in as its object pointer, zero for null; the flag as a pointer to its value.
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(target);
 		ptr[1] = (IntPtr)(&isTargetChanging);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICameraTargetChanger.NativeMethodInfoPtr_ChangeTarget_Public_Abstract_Virtual_New_Void_IMovingPosition_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICameraTargetChanger.NativeMethodInfoPtr_ChangeTarget_Public_Abstract_Virtual_New_Void_IMovingPosition_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
